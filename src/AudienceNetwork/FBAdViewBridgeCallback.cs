@@ -1,0 +1,7 @@
+namespace AudienceNetwork
+{
+    /// <summary>
+    /// Callback for an ad view event with no data.
+    /// </summary>
+    public delegate void FBAdViewBridgeCallback();
+}

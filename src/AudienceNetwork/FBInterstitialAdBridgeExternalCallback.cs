@@ -1,0 +1,7 @@
+namespace AudienceNetwork
+{
+    /// <summary>
+    /// Native-side interstitial event callback, matched by uniqueId.
+    /// </summary>
+    internal delegate void FBInterstitialAdBridgeExternalCallback(int uniqueId);
+}

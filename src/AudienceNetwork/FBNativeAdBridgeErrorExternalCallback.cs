@@ -1,0 +1,7 @@
+namespace AudienceNetwork
+{
+    /// <summary>
+    /// Native-side native ad error callback, matched by uniqueId.
+    /// </summary>
+    internal delegate void FBNativeAdBridgeErrorExternalCallback(int uniqueId, string error);
+}

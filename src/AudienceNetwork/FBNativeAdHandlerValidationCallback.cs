@@ -1,0 +1,7 @@
+namespace AudienceNetwork
+{
+    /// <summary>
+    /// Reports whether native ad validation succeeded.
+    /// </summary>
+    public delegate void FBNativeAdHandlerValidationCallback(bool success);
+}
