@@ -21,7 +21,7 @@ public class TutorialLevelSelection : MonoBehaviour {
 		if (PlayerPrefs.GetInt ("ShowInappPanel") == 0) {
 			// The flag is saved before activation, so repeat calls in the same session do nothing.
 			PlayerPrefs.SetInt ("ShowInappPanel", 2);
-			showStory.SetActive (true);
+			showInapp.SetActive (true);
 		}
 	}
 	public void ShowLevelsPanel(){
@@ -33,7 +33,7 @@ public class TutorialLevelSelection : MonoBehaviour {
 	public void ShowStoryPanel(){
 		if (PlayerPrefs.GetInt ("ShowStoryPanel") == 0) {
 			PlayerPrefs.SetInt ("ShowStoryPanel", 2);
-			showLevels.SetActive (true);
+			showStory.SetActive (true);
 		}
 	}
 	public void ShowGunsPanel(){
