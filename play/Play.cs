@@ -137,7 +137,7 @@ public static class Play
     /// A level: the Canvas with its UIScript and dialogs, the HUD, the sounds, the enemies, the
     /// trigger zone and the player.
     /// </summary>
-    public static void Level()
+    static void Level()
     {
         var canvas = Add("Canvas");
         canvas.tag = "Canvas";

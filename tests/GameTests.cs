@@ -93,7 +93,7 @@ public class GameTests
     {
         Start(3);
         if (Engine.Scenes.Count == 44)
-            Engine.Scenes.Add(("Level 41", Play.Level));
+            Engine.Scenes.Add(("Level 41", Engine.Scenes[4].build));
         Start(44);
         Assert.Equal("150", TextOf("levelTimeText"));
         Assert.Equal("Clear all Area from enemies", TextOf("infoText"));
