@@ -364,17 +364,17 @@ public class UIScript : MonoBehaviour
     void Update () 
 	{
 
-        // The Android back key only restores the time scale; it does not close any dialog that is
-        // open.
-        if (Input.GetKeyDown(KeyCode.Escape))
-            BtnOk();
+        // The Android back key closes the pause dialog as Resume does; on a win or lose dialog it
+        // does nothing, so time stays frozen.
+        if (Input.GetKeyDown(KeyCode.Escape) && dia_pause.activeSelf)
+            Btn_Resume();
         
         // The countdown keeps running after a dialog opens: with timeScale 0, deltaTime is 0, so
         // the time stops instead of running out.
         levelTime -= Time.deltaTime;
-		// The check runs every frame while the time is below 1 and timeScale is still 1, so
-		// Dia_Failed may run for more than one frame.
-		if (levelTime < 1)
+		// Once the time is below 1 it stays there, so the open lose dialog keeps Dia_Failed from
+		// running again each frame.
+		if (levelTime < 1 && !dia_failed.activeSelf)
 			Dia_Failed ();
 
         // The cast drops the fraction, so 59.7 seconds shows as "59".

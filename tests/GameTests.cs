@@ -109,7 +109,8 @@ public class GameTests
         Assert.True(Shown("dia_failed"));
         Assert.False(Shown("HudSystem"));
         Assert.Equal(0, Time.timeScale);
-        Assert.Contains("analytics: Fail World_01:Story_01:Current Level is  5", output.ToString());
+        Play.Run("wait 0.5");
+        Assert.Single(output.ToString().Split('\n'), l => l.StartsWith("analytics: Fail World_01:Story_01:Current Level is  5"));
     }
 
     [Fact]
@@ -124,6 +125,10 @@ public class GameTests
         Assert.Equal(130, PlayerPrefs.GetInt("Cash"));
         Assert.Equal(2, PlayerPrefs.GetInt("LockLevels"));
         Assert.Contains("analytics: Complete World_01:Story_01:Current Level is  2", output.ToString());
+        Play.Run("key Escape");
+        Play.Run("wait 100");
+        Assert.Equal(0, Time.timeScale);
+        Assert.False(Shown("dia_failed"));
     }
 
     [Fact]
@@ -152,6 +157,8 @@ public class GameTests
         Play.Run("tap Btn_Paused");
         Play.Run("key Escape");
         Assert.Equal(1, Time.timeScale);
+        Assert.False(Shown("dia_pause"));
+        Assert.True(Shown("HudSystem"));
         Play.Run("tap ShowFadePanel");
         Assert.True(Shown("fadePanel"));
     }
