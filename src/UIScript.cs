@@ -552,10 +552,10 @@ public class UIScript : MonoBehaviour
 
 	}
 	/// <summary>
-	/// Shows the loading screen and then loads scene a in the background, so the bar can move while
+	/// Shows the loading screen and then loads that scene in the background, so the bar can move while
 	/// it loads.
 	/// </summary>
-	public void LoadTheLevel(int a)
+	public void LoadTheLevel(int sceneIndex)
 
 	{
 
@@ -563,17 +563,17 @@ public class UIScript : MonoBehaviour
 
 		fillImage.gameObject.SetActive(true);
 
-		StartCoroutine (LoadLevelWithRealProgressBar (a));
+		StartCoroutine (LoadLevelWithRealProgressBar (sceneIndex));
 
 	}
 
 
-	IEnumerator LoadLevelWithRealProgressBar(int a)
+	IEnumerator LoadLevelWithRealProgressBar(int sceneIndex)
 
 	{
         // Allowing activation lets the scene switch as soon as loading finishes; progress stops at
         // 0.9 until activation happens.
-        ao = SceneManager.LoadSceneAsync(a);
+        ao = SceneManager.LoadSceneAsync(sceneIndex);
 		ao.allowSceneActivation = true;
 
 		while (!ao.isDone) {
@@ -627,9 +627,9 @@ public class UIScript : MonoBehaviour
     /// <summary>
     /// Shows the briefing text and hides it after time seconds of scaled time.
     /// </summary>
-    public void ShowInfo(string t, float time)
+    public void ShowInfo(string text, float time)
     {
-        infoText.text = t;
+        infoText.text = text;
         infoDia.SetActive(true);
         Invoke("HideInfoDia", time);
     }
