@@ -552,8 +552,8 @@ public class UIScript : MonoBehaviour
 
 	}
 	/// <summary>
-	/// Shows the loading screen and then loads that scene in the background, so the bar can move while
-	/// it loads.
+	/// Shows the loading screen and then loads that scene in the background, so the bar can move
+	/// while it loads.
 	/// </summary>
 	public void LoadTheLevel(int sceneIndex)
 
